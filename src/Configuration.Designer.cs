@@ -31,7 +31,7 @@ namespace Talvavan.CrashCollectionUI
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Configuration));
             this.ButtonCancel = new Talvavan.QcomControls.QcButton();
             this.ButtonUpdate = new Talvavan.QcomControls.QcButton();
-            this.LabelFirehoseSettings = new Talvavan.QcomControls.QcLabel();
+            this.LabelMemoryDumpSettings = new Talvavan.QcomControls.QcLabel();
             this.Separator = new Talvavan.QcomControls.QcSeparator();
             this.PanelTop = new Talvavan.QcomControls.QcPanel();
             this.ButtonClose = new System.Windows.Forms.Button();
@@ -75,16 +75,16 @@ namespace Talvavan.CrashCollectionUI
             this.ButtonUpdate.UseVisualStyleBackColor = false;
             this.ButtonUpdate.Click += new System.EventHandler(this.ButtonClose_Click);
             // 
-            // LabelFirehoseSettings
+            // LabelMemoryDumpSettings
             // 
-            this.LabelFirehoseSettings.AutoSize = true;
-            this.LabelFirehoseSettings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.LabelFirehoseSettings.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
-            this.LabelFirehoseSettings.Location = new System.Drawing.Point(6, 34);
-            this.LabelFirehoseSettings.Name = "LabelFirehoseSettings";
-            this.LabelFirehoseSettings.Size = new System.Drawing.Size(159, 17);
-            this.LabelFirehoseSettings.TabIndex = 63;
-            this.LabelFirehoseSettings.Text = "Memory dumps Settings";
+            this.LabelMemoryDumpSettings.AutoSize = true;
+            this.LabelMemoryDumpSettings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LabelMemoryDumpSettings.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            this.LabelMemoryDumpSettings.Location = new System.Drawing.Point(6, 34);
+            this.LabelMemoryDumpSettings.Name = "LabelMemoryDumpSettings";
+            this.LabelMemoryDumpSettings.Size = new System.Drawing.Size(159, 17);
+            this.LabelMemoryDumpSettings.TabIndex = 63;
+            this.LabelMemoryDumpSettings.Text = "Memory dumps Settings";
             // 
             // Separator
             // 
@@ -285,7 +285,7 @@ namespace Talvavan.CrashCollectionUI
             this.Controls.Add(this.CheckboxAutoMemoryDumps);
             this.Controls.Add(this.ButtonCancel);
             this.Controls.Add(this.ButtonUpdate);
-            this.Controls.Add(this.LabelFirehoseSettings);
+            this.Controls.Add(this.LabelMemoryDumpSettings);
             this.Controls.Add(this.Separator);
             this.Controls.Add(this.PanelTop);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -307,7 +307,7 @@ namespace Talvavan.CrashCollectionUI
         private Talvavan.QcomControls.QcPanel PanelTop;
         private Talvavan.QcomControls.QcLabel LabelTitle;
         private Talvavan.QcomControls.QcSeparator Separator;
-        private Talvavan.QcomControls.QcLabel LabelFirehoseSettings;
+        private Talvavan.QcomControls.QcLabel LabelMemoryDumpSettings;
         private Talvavan.QcomControls.QcLabel LabelIcon;
         private Talvavan.QcomControls.QcButton ButtonCancel;
         private System.Windows.Forms.Button ButtonClose;
