@@ -43,7 +43,7 @@ namespace Talvavan.CrashCollectionUI
             this.CheckboxResetDevice = new Talvavan.QcomControls.QcCheckBox();
             this.CheckboxAutoMemoryDumps = new Talvavan.QcomControls.QcCheckBox();
             this.CheckboxDeviceInfo = new Talvavan.QcomControls.QcCheckBox();
-            this.LabelRegionName = new Talvavan.QcomControls.QcLabel();
+            this.LabelDeviceInfoDescription = new Talvavan.QcomControls.QcLabel();
             this.PanelTop.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -256,18 +256,18 @@ namespace Talvavan.CrashCollectionUI
             this.CheckboxDeviceInfo.UseVisualStyleBackColor = true;
             this.CheckboxDeviceInfo.CheckedChanged += new System.EventHandler(this.CheckboxDeviceInfo_CheckedChanged);
             // 
-            // LabelRegionName
+            // LabelDeviceInfoDescription
             // 
-            this.LabelRegionName.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.LabelRegionName.FontType = Talvavan.QcomControls.QcomFontType.Smallfont;
-            this.LabelRegionName.ForeColor = System.Drawing.Color.Black;
-            this.LabelRegionName.Location = new System.Drawing.Point(38, 230);
-            this.LabelRegionName.Name = "LabelRegionName";
-            this.LabelRegionName.Size = new System.Drawing.Size(367, 45);
-            this.LabelRegionName.TabIndex = 93;
-            this.LabelRegionName.Text = "Create a file with device information like ESN, IMEI, ADB ID and meta info after" +
+            this.LabelDeviceInfoDescription.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LabelDeviceInfoDescription.FontType = Talvavan.QcomControls.QcomFontType.Smallfont;
+            this.LabelDeviceInfoDescription.ForeColor = System.Drawing.Color.Black;
+            this.LabelDeviceInfoDescription.Location = new System.Drawing.Point(38, 230);
+            this.LabelDeviceInfoDescription.Name = "LabelDeviceInfoDescription";
+            this.LabelDeviceInfoDescription.Size = new System.Drawing.Size(367, 45);
+            this.LabelDeviceInfoDescription.TabIndex = 93;
+            this.LabelDeviceInfoDescription.Text = "Create a file with device information like ESN, IMEI, ADB ID and meta info after" +
     " downloading memory dumps";
-            this.LabelRegionName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LabelDeviceInfoDescription.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Configuration
             // 
@@ -276,7 +276,7 @@ namespace Talvavan.CrashCollectionUI
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238)))));
             this.ClientSize = new System.Drawing.Size(417, 464);
             this.ControlBox = false;
-            this.Controls.Add(this.LabelRegionName);
+            this.Controls.Add(this.LabelDeviceInfoDescription);
             this.Controls.Add(this.CheckboxDeviceInfo);
             this.Controls.Add(this.CheckboxTimeStamp);
             this.Controls.Add(this.CheckboxSkip9KDumps);
@@ -312,7 +312,7 @@ namespace Talvavan.CrashCollectionUI
         private Talvavan.QcomControls.QcButton ButtonCancel;
         private System.Windows.Forms.Button ButtonClose;
         public Talvavan.QcomControls.QcButton ButtonUpdate;
-        private Talvavan.QcomControls.QcLabel LabelRegionName;
+        private Talvavan.QcomControls.QcLabel LabelDeviceInfoDescription;
         public Talvavan.QcomControls.QcCheckBox CheckboxTimeStamp;
         public Talvavan.QcomControls.QcCheckBox CheckboxSkip9KDumps;
         public Talvavan.QcomControls.QcCheckBox CheckboxSkip8KDumps;
